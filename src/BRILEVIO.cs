@@ -1,0 +1,7 @@
+namespace CalreTix
+{
+    public class BRILEVIO
+    {
+        public static string licenseInfo = "";
+    }
+}
